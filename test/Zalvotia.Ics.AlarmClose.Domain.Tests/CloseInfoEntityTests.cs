@@ -12,13 +12,8 @@ public class CloseInfoEntityTests
     /// <summary>
     /// Stands for a caller's alarm entity.
     /// </summary>
-    private class Alarm : CloseInfoEntity<Guid>
-    {
-        public Alarm(Guid id, bool isClosed, DateTime? closeTime, Guid? closerId, string closerName, string problemReason, string treatmentMethod, string processingResults)
-            : base(id, isClosed, closeTime, closerId, closerName, problemReason, treatmentMethod, processingResults)
-        {
-        }
-    }
+    private class Alarm(Guid id, bool isClosed, DateTime? closeTime, Guid? closerId, string closerName, string problemReason, string treatmentMethod, string processingResults)
+        : CloseInfoEntity<Guid>(id, isClosed, closeTime, closerId, closerName, problemReason, treatmentMethod, processingResults);
 
     [Fact]
     public void Entity_keeps_its_close_details_as_ICloseInfo()
